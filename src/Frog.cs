@@ -5,10 +5,6 @@ class Frog
     public int position;
     public bool canJump;
 
-    /// <summary>
-    /// The copy constructor lets each search step change positions without touching the previous
-    /// state.
-    /// </summary>
     public Frog(int frogID, Direction direction, int positon, bool canJump)
     {
         this.frogID = frogID;
@@ -17,6 +13,10 @@ class Frog
         this.canJump = canJump;
     }
 
+    /// <summary>
+    /// The copy constructor lets each search step change positions without touching the previous
+    /// state.
+    /// </summary>
     public Frog(Frog frog)
     {
         this.frogID = frog.frogID;
