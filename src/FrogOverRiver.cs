@@ -126,7 +126,7 @@ class FrogOverRiver
         {
             if (fg.canJump)
             {
-                string direction = (fg.direction.ToString() == "向右") ? "左" : "右";
+                string direction = (fg.direction == Direction.向右) ? "左" : "右";
 
                 string ID = direction + (fg.frogID <= 3 ? (fg.frogID + 1).ToString() : (fg.frogID - 3).ToString());
 
